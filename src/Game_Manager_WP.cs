@@ -93,6 +93,8 @@ public class Game_Manager_WP : MonoBehaviour
         // starts at (c - 1) * 15, so catIndex 3 starts at word 30.
         nextWordIndex = PlayerPrefs.GetInt("wpWordIndex" + PlayerPrefs.GetInt("catIndex").ToString());
         t_numHint.text = PlayerPrefs.GetInt("hints").ToString();
+        yOffset = 0;
+        f_initPillar();
         if(PlayerPrefs.GetInt("WPtutorial")==0)
         {
             tutorialPage.SetActive(true);
@@ -105,10 +107,6 @@ public class Game_Manager_WP : MonoBehaviour
         // fillAmount, e.g. 12.5 / 25 gives a half-filled ring.
         questionTimer = fillAmount = 25;
         timerText.text = questionTimer.ToString();
-
-        yOffset = 0;
-
-        f_initPillar();
 
     }
 
@@ -376,7 +374,7 @@ public class Game_Manager_WP : MonoBehaviour
                 objectHit.transform.GetChild(0).GetComponent<TextMeshPro>().color
                     = colorArray[0];
                 // Pausing time scale stops the timer and all Time.deltaTime motion until
-                // f_restartGame sets it back to 1.
+                // f_restartGame or OnHomeButtonTouch sets it back to 1.
                 Time.timeScale = 0f;
                 canSwipe = false;
                 b_hint.SetActive(false);
@@ -547,6 +545,7 @@ public class Game_Manager_WP : MonoBehaviour
 
     public void OnHomeButtonTouch()
     {
+        Time.timeScale = 1;
         SceneManager.LoadScene(0);
     }
 

@@ -287,9 +287,10 @@ public class Google_Ads_Wp : MonoBehaviour {
 			wpGMScript.watchAdPanel.SetActive (false);
 			wpGMScript.decrementTimer = true;
 
-			// No upper bound here; PlayerPref_Manager caps hints at 99 only on its next Awake. For
-			// example, 98 + 3 stays at 101 until then.
+			// Capped at 99, as everywhere else.
 			PlayerPrefs.SetInt ("hints", PlayerPrefs.GetInt ("hints") + 3);
+			if (PlayerPrefs.GetInt ("hints") > 99)
+				PlayerPrefs.SetInt ("hints", 99);
 			wpGMScript.t_numHint.text = PlayerPrefs.GetInt ("hints").ToString();
 
 			wpGMScript.hintAdCalled = false;

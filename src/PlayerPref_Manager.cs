@@ -40,8 +40,7 @@ public class PlayerPref_Manager : MonoBehaviour {
             PlayerPrefs.SetInt("tutorial", 0);
         }
 
-        // Keeps the hint count in 0 to 99, for example so a rewarded grant past 99 is trimmed on
-        // the next launch.
+        // Keeps the hint count in 0 to 99.
         if (PlayerPrefs.GetInt("hints") > 99)
         {
             PlayerPrefs.SetInt("hints", 99);

@@ -76,7 +76,7 @@ public class mainMenuManager: MonoBehaviour
         {
             // The ": 20/20" set for a completed category is overwritten by the per-question count
             // in the inner loop below, so the shown score always comes from the question flags.
-            if(PlayerPrefs.GetInt("quizCatCompleted"+i) == 1)
+            if(PlayerPrefs.GetInt("quizCatCompleted"+(i+1)) == 1)
             {
                 quizCatScore[i].text = ": 20/20";
                 numQuizCompleted++;
@@ -158,7 +158,7 @@ public class mainMenuManager: MonoBehaviour
         }
         for (int i = 0; i < 15; ++i)
         {
-            if (PlayerPrefs.GetInt("wpCatCompleted" + i) == 1)
+            if (PlayerPrefs.GetInt("wpCatCompleted" + (i + 1)) == 1)
             {
                 wpCatScore[i].text = ": 15/15";
                 numWPCompleted++;
