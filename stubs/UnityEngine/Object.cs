@@ -102,21 +102,8 @@ namespace UnityEngine
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    object value = field.GetValue(component);
-                    if (value is Object reference && map.TryGetValue(reference, out Object mapped))
-                    {
+                    if (field.GetValue(component) is Object reference && map.TryGetValue(reference, out Object mapped))
                         field.SetValue(component, mapped);
-                    }
-                    else if (value is Object[] array && field.FieldType.GetElementType().IsSubclassOf(typeof(Object)))
-                    {
-                        var copied = (Object[])array.Clone();
-                        for (int i = 0; i < copied.Length; i++)
-                        {
-                            if (!(copied[i] is null) && map.TryGetValue(copied[i], out Object item))
-                                copied[i] = item;
-                        }
-                        field.SetValue(component, copied);
-                    }
                 }
             }
         }
