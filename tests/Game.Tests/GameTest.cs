@@ -84,9 +84,4 @@ public abstract class GameTest : IDisposable
     {
         return Regex.Matches(output.ToString(), "^" + Regex.Escape(text), RegexOptions.Multiline).Count;
     }
-
-    protected void ClearOutput()
-    {
-        output.GetStringBuilder().Clear();
-    }
 }
