@@ -53,6 +53,18 @@ public class GoogleAds_Manager : MonoBehaviour {
         RequestRewardedVideo();
     }
 
+    void OnDestroy()
+    {
+        // The rewarded video is one object for the whole app: this copy's handlers go with it.
+        RewardBasedVideoAd.Instance.OnAdLoaded -= this.HandleRewardBasedVideoLoaded;
+        RewardBasedVideoAd.Instance.OnAdFailedToLoad -= this.HandleRewardBasedVideoFailedToLoad;
+        RewardBasedVideoAd.Instance.OnAdOpening -= this.HandleRewardBasedVideoOpened;
+        RewardBasedVideoAd.Instance.OnAdStarted -= this.HandleRewardBasedVideoStarted;
+        RewardBasedVideoAd.Instance.OnAdRewarded -= this.HandleRewardBasedVideoRewarded;
+        RewardBasedVideoAd.Instance.OnAdClosed -= this.HandleRewardBasedVideoClosed;
+        RewardBasedVideoAd.Instance.OnAdLeavingApplication -= this.HandleRewardBasedVideoLeftApplication;
+    }
+
     public void ShowRewardedAd()
     {
         if (this.rewardBasedVideo.IsLoaded())
@@ -67,7 +79,10 @@ public class GoogleAds_Manager : MonoBehaviour {
         {
             this.interstitialAd.Show();
         }
-        RequestInterstitial();
+        else
+        {
+            RequestInterstitial();
+        }
     }
 
     public void ShowInterstitialVideoAd() {
@@ -75,7 +90,10 @@ public class GoogleAds_Manager : MonoBehaviour {
         {
             this.interstitialVideoAd.Show();
         }
-        RequestInterstitialVideo();
+        else
+        {
+            RequestInterstitialVideo();
+        }
     }
   
     public void RequestRewardedVideo()
@@ -161,7 +179,7 @@ public class GoogleAds_Manager : MonoBehaviour {
     {
         print("HandleAdLoaded event received");
         adFailed = false;
-        if(PlayerPrefs.GetInt("w_noOfTries") == 9) {
+        if(PlayerPrefs.GetInt("w_noOfTries") >= 9) {
             PlayerPrefs.SetInt("w_noOfTries", 0);
         }
     }
@@ -183,23 +201,17 @@ public class GoogleAds_Manager : MonoBehaviour {
     public void HandleOnAdClosed(object sender, EventArgs args)
     {
         print("HandleAdClosed event received");
-        if (interstitialAd != null) {
-            interstitialAd.Destroy();
+        if (sender == interstitialAd) {
+            RequestInterstitial();
         }
-        if (interstitialVideoAd != null) {
-            interstitialVideoAd.Destroy();
+        if (sender == interstitialVideoAd) {
+            RequestInterstitialVideo();
         }
     }
 
     public void HandleOnAdLeavingApplication(object sender, EventArgs args)
     {
         print("HandleAdLeavingApplication event received");
-        if (interstitialAd != null) {
-            interstitialAd.Destroy();
-        }
-        if (interstitialVideoAd != null) {
-            interstitialVideoAd.Destroy();
-        }
     }
 
     #endregion
@@ -210,7 +222,7 @@ public class GoogleAds_Manager : MonoBehaviour {
     {
         print("HandleRewardBasedVideoLoaded event received");
         adFailed = false;
-        if(PlayerPrefs.GetInt("w_noOfTries") == 9) {
+        if(PlayerPrefs.GetInt("w_noOfTries") >= 9) {
             PlayerPrefs.SetInt("w_noOfTries", 0);
         }
     }

@@ -56,8 +56,7 @@ public class Google_Ads_Wp : MonoBehaviour {
 		
 		//add event handler
 		rewardBasedVideo.OnAdLoaded += this.HandleRewardBasedVideoLoaded;
-		// Handlers are added once here; Start runs once per instance, and a duplicate instance is
-		// destroyed before its Start.
+		// Handlers are added once here, for this instance; OnDestroy removes them.
 		rewardBasedVideo.OnAdFailedToLoad += this.HandleRewardBasedVideoFailedToLoad;
 		rewardBasedVideo.OnAdOpening += this.HandleRewardBasedVideoOpened;
 		rewardBasedVideo.OnAdStarted += this.HandleRewardBasedVideoStarted;
@@ -70,6 +69,18 @@ public class Google_Ads_Wp : MonoBehaviour {
 		// All three ad types are requested up front so the first Show call can find a loaded ad.
 		RequestInterstitialVideo ();
 		RequestRewardedVideo ();
+	}
+
+	void OnDestroy ()
+	{
+		// The rewarded video is one object for the whole app: this copy's handlers go with it.
+		RewardBasedVideoAd.Instance.OnAdLoaded -= this.HandleRewardBasedVideoLoaded;
+		RewardBasedVideoAd.Instance.OnAdFailedToLoad -= this.HandleRewardBasedVideoFailedToLoad;
+		RewardBasedVideoAd.Instance.OnAdOpening -= this.HandleRewardBasedVideoOpened;
+		RewardBasedVideoAd.Instance.OnAdStarted -= this.HandleRewardBasedVideoStarted;
+		RewardBasedVideoAd.Instance.OnAdRewarded -= this.HandleRewardBasedVideoRewarded;
+		RewardBasedVideoAd.Instance.OnAdClosed -= this.HandleRewardBasedVideoClosed;
+		RewardBasedVideoAd.Instance.OnAdLeavingApplication -= this.HandleRewardBasedVideoLeftApplication;
 	}
 
 	/// <summary>
@@ -88,16 +99,18 @@ public class Google_Ads_Wp : MonoBehaviour {
 	{
 		if (interstitialAd.IsLoaded ()) {
 			interstitialAd.Show ();
+		} else {
+			RequestInterstitial ();
 		}
-		RequestInterstitial ();
 	}
 
 	public void ShowInterstitialVideoAd ()
 	{
 		if (interstitialVideoAd.IsLoaded ()) {
 			interstitialVideoAd.Show ();
+		} else {
+			RequestInterstitialVideo ();
 		}
-		RequestInterstitialVideo ();
 	}
 
 	public void RequestRewardedVideo ()
@@ -157,8 +170,8 @@ public class Google_Ads_Wp : MonoBehaviour {
 	#region Interstitial callback handlers
 	
 	/// <summary>
-	/// Shared by both interstitial objects. A load at a count of 9 ends the 3/6/9 cycle in f_showAd
-	/// and starts it again from 0.
+	/// Shared by both interstitial objects. A load at a count of 9 or more ends the 3/6/9 cycle in
+	/// f_showAd and starts it again from 0.
 	/// </summary>
 	public void HandleOnAdLoaded(object sender, System.EventArgs args)
 	{
@@ -166,7 +179,7 @@ public class Google_Ads_Wp : MonoBehaviour {
 
 		adFailed = false;
 
-		if (PlayerPrefs.GetInt ("w_noOfTries") == 9) {
+		if (PlayerPrefs.GetInt ("w_noOfTries") >= 9) {
 			PlayerPrefs.SetInt ("w_noOfTries", 0);
 		}
 	}
@@ -194,14 +207,13 @@ public class Google_Ads_Wp : MonoBehaviour {
 	public void HandleOnAdClosed(object sender, System.EventArgs args)
 	{
 		print("HandleAdClosed event received");
-		// Destroys both interstitials, not only the one closed; the next ShowInterstitial or
-		// ShowInterstitialVideo call recreates them through its request.
-		if (interstitialAd != null) {
-			interstitialAd.Destroy ();
+		// Only the interstitial that closed is replaced; the other stays loaded.
+		if (sender == interstitialAd) {
+			RequestInterstitial ();
 		}
 
-		if (interstitialVideoAd != null) {
-			interstitialVideoAd.Destroy ();
+		if (sender == interstitialVideoAd) {
+			RequestInterstitialVideo ();
 		}
 
 	}
@@ -209,14 +221,6 @@ public class Google_Ads_Wp : MonoBehaviour {
 	public void HandleOnAdLeavingApplication(object sender, System.EventArgs args)
 	{
 		print("HandleAdLeavingApplication event received");
-
-		if (interstitialAd != null) {
-			interstitialAd.Destroy ();
-		}
-
-		if (interstitialVideoAd != null) {
-			interstitialVideoAd.Destroy ();
-		}
 	}
 	
 	#endregion
@@ -231,7 +235,7 @@ public class Google_Ads_Wp : MonoBehaviour {
 
 		// Same reset of the try counter as for interstitials, so a rewarded load also closes a
 		// cycle at 9.
-		if (PlayerPrefs.GetInt ("w_noOfTries") == 9) {
+		if (PlayerPrefs.GetInt ("w_noOfTries") >= 9) {
 			PlayerPrefs.SetInt ("w_noOfTries", 0);
 		}
 	}
@@ -308,7 +312,7 @@ public class Google_Ads_Wp : MonoBehaviour {
 	/// <summary>
 	/// Counts tries in PlayerPrefs so the count survives restarts: the 3rd and 6th tries show an
 	/// interstitial and the 9th shows an interstitial video. The count returns to 0 only in the
-	/// load handlers, when it equals 9.
+	/// load handlers, when it is 9 or more.
 	/// </summary>
 	public void f_showAd ()
 	{

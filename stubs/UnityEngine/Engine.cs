@@ -12,8 +12,8 @@ namespace UnityEngine
     public static class Engine
     {
         /// <summary>
-        /// One frame of game time at a time scale of 1. A multiple of 1/32 s under 0.1 s, so a
-        /// countdown lands exactly once inside the scripts' 0.1 s tick-tock window.
+        /// One frame of game time at a time scale of 1. A multiple of 1/32 s, so the scripts'
+        /// countdowns add up without rounding.
         /// </summary>
         public const float FrameStep = 3f / 32f;
 
@@ -65,7 +65,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Runs one frame: Start once for each behaviour before its first Update, then Update, then
-        /// the Invoke calls that are due. Destroy and LoadScene take effect at its end.
+        /// the Invoke calls that are due. Destroy and LoadScene take effect at its end, calling
+        /// OnDestroy on each behaviour that woke.
         /// </summary>
         public static void Frame()
         {
@@ -145,8 +146,11 @@ namespace UnityEngine
             if (obj is GameObject go)
             {
                 scene.Remove(go);
-                foreach (Component part in go.components)
+                foreach (Component part in go.components.ToArray())
+                {
                     part.destroyed = true;
+                    Ended(part);
+                }
                 foreach (Transform child in go.transform.children.ToArray())
                     Kill(child.gameObject);
                 if (go.transform.parentTransform != null)
@@ -155,8 +159,15 @@ namespace UnityEngine
             else if (obj is Component part)
             {
                 part.gameObject.components.Remove(part);
+                Ended(part);
             }
             invokes.RemoveAll(p => p.target.destroyed);
+        }
+
+        static void Ended(Component part)
+        {
+            if (part is MonoBehaviour behaviour && behaviour.awoken)
+                Call(behaviour, "OnDestroy");
         }
 
         internal static void Awake(MonoBehaviour behaviour)

@@ -1,3 +1,4 @@
+using System;
 using GoogleMobileAds.Api;
 using UnityEngine;
 using Xunit;
@@ -20,15 +21,28 @@ public class AdsTests : GameTest
         Do("tap Quiz", "tap QuizCat1");
         for (int tries = 1; tries <= 8; tries++)
         {
-            Do("tap Answer2", "wait 2", tries < 8 ? "tap Retry" : "tap Home");
+            Do("tap Answer2", "wait 2", "tap Retry");
             Assert.Equal(tries / 3, Lines(interstitial));
         }
         Assert.Equal(8, PlayerPrefs.GetInt("w_noOfTries"));
 
-        // The sixth ad's close unloaded the video; the quiz opened again loads a new one.
-        Do("tap Quiz", "tap QuizCat1", "tap Answer2");
+        // Closing an interstitial replaces only that one: the video is still loaded.
+        Do("tap Answer2");
         Assert.Equal(1, Lines(video));
         Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
+    }
+
+    [Fact]
+    public void LeavingTheAppFromAnAdUnloadsNoInterstitial()
+    {
+        Do("tap Quiz", "tap QuizCat1");
+        GoogleAds_Manager._instance.HandleOnAdLeavingApplication(null, EventArgs.Empty);
+        PlayerPrefs.SetInt("w_noOfTries", 2);
+        Do("tap Answer2");
+        Assert.Equal(1, Lines(interstitial));
+        PlayerPrefs.SetInt("w_noOfTries", 8);
+        Do("wait 2", "tap Retry", "tap Answer2");
+        Assert.Equal(1, Lines(video));
     }
 
     [Fact]
@@ -41,7 +55,12 @@ public class AdsTests : GameTest
             MissRiddle();
             Do("tap Retry");
         }
-        Assert.Equal(1, Lines("ad shown"));
+        Assert.Equal(2, Lines("ad shown"));
+        Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
+
+        // A try that came while the ninth's ad was still loading is taken back by the load.
+        PlayerPrefs.SetInt("w_noOfTries", 10);
+        GoogleAds_Manager._instance.HandleOnAdLoaded(null, EventArgs.Empty);
         Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
 
         var failed = new AdFailedToLoadEventArgs { Message = "no fill" };
