@@ -178,9 +178,9 @@ public class Game_Manager_WP : MonoBehaviour
             timerImage.fillAmount = questionTimer / fillAmount;
             timerText.text = tempInt.ToString();
 
-            // The tick-tock fires only while the timer is inside this 0.1 s window; a single frame
-            // longer than 0.1 s can step over it and skip the sound.
-            if (questionTimer < 6.2f && questionTimer>6.1f)
+            // The tick-tock fires once, on the frame that takes the timer below 6.2 s, however long
+            // the frames are.
+            if (questionTimer < 6.2f && questionTimer+Time.deltaTime>=6.2f)
             {
                 audioManager.PlayTickTockSound();
                 timerImage.color = Color.red;

@@ -204,9 +204,9 @@ public class Picture_quiz_Manager : MonoBehaviour
             tempInt = (int)questionTimer;
             timerImage.fillAmount = questionTimer/fillAmount;
             timerText.text = tempInt.ToString();
-            // The window is only 0.1 seconds wide so the tick sound and red colour fire near 6
-            // seconds; a frame longer than 0.1 seconds can step over it and skip the warning.
-            if(questionTimer<6.2f && questionTimer>6.1f)
+            // The tick sound and red colour fire once, on the frame that takes the timer below 6.2
+            // seconds, however long the frames are.
+            if(questionTimer<6.2f && questionTimer+Time.deltaTime>=6.2f)
             {
                 audioManager.PlayTickTockSound();
                 timerImage.color = new Color32(255,0,50,255);

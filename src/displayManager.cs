@@ -228,9 +228,9 @@ public class displayManager : MonoBehaviour
             timerImage.fillAmount = questionTimer / fillAmount;
             timerText.text = tempInt.ToString();
 
-            // The tick sound and red ring fire only on frames whose time lands in this 0.1 s
-            // window, so the effect can repeat on a fast frame rate or be missed on a slow one.
-            if (questionTimer < 6.2f && questionTimer > 6.1f)
+            // The tick sound and red ring fire once, on the frame that takes the timer below 6.2
+            // seconds, at any frame rate.
+            if (questionTimer < 6.2f && questionTimer + Time.deltaTime >= 6.2f)
             {
                 audioManager.PlayTickTockSound();
                 timerImage.color = new Color32(255,0,50,255);

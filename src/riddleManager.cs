@@ -111,9 +111,9 @@ public class riddleManager : MonoBehaviour {
             timerImage.fillAmount = questionTimer / fillAmount;
             timerText.text = tempInt.ToString ();
 
-            // The timer drops by Time.deltaTime each frame, so it never lands exactly on 6.2. A
-            // 0.1 second window is used instead to catch the moment it passes.
-            if (questionTimer < 6.2f && questionTimer > 6.1f) {
+            // The timer drops by Time.deltaTime each frame, so it never lands exactly on 6.2. The
+            // frame that takes it below 6.2 is the one that catches the moment it passes.
+            if (questionTimer < 6.2f && questionTimer + Time.deltaTime >= 6.2f) {
                 audioManager.PlayTickTockSound ();
                 timerImage.color = new Color32 (255, 0, 50, 255);
             }

@@ -209,9 +209,9 @@ public class showQ_A : MonoBehaviour
             timerImage.fillAmount = questionTimer / fillAmount;
             timerText.text = tempInt.ToString();
 
-            // The window is 0.1 s wide, so the tick sound and red tint fire only on frames landing
-            // between 6.1 and 6.2 seconds; a long frame can step over it and skip both.
-            if ((questionTimer < 6.2f) && (questionTimer > 6.1f))
+            // The tick sound and red tint fire once, on the frame that takes the timer below 6.2
+            // seconds, however long the frames are.
+            if ((questionTimer < 6.2f) && (questionTimer + Time.deltaTime >= 6.2f))
             {
                 audioManager.PlayTickTockSound();
                 timerImage.color = Color.red;
