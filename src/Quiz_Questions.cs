@@ -79,7 +79,7 @@ public class Quiz_Questions : MonoBehaviour
             Destroy(gameObject);
 
         //animal questions
-        Questions q1 = new Questions("What type of animal is a seahorse ?", new string[] { "Crustacean", "Arachnid", "Fish", "Shell" }, "Crustacean");
+        Questions q1 = new Questions("What type of animal is a seahorse ?", new string[] { "Crustacean", "Arachnid", "Fish", "Shell" }, "Fish");
         // Variable names count from 1 and are grouped in blocks: animals q1-q20, countries
         // q21-q40, history q41-q60, riddles q61-q75, generic 1 q76-q80, generic 2 q81-q100,
         // science q101-q120, astronomy q121-q140, computers q141-q160, sports q161-q180, video

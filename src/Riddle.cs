@@ -751,14 +751,14 @@ public class Riddle : MonoBehaviour
     }, "PAPER");
     private Riddle.Riddles r64 = new Riddle.Riddles("What has a head and a tail, but no body ?", new string[]
     {
-        "",
-        "",
-        "",
-        "",
-        "",
-        "",
-        "",
-        ""
+        "CO",
+        "SNA",
+        "MOU",
+        "IN",
+        "KE",
+        "CA",
+        "SE",
+        "T"
     }, "COIN");
     private Riddle.Riddles r65 = new Riddle.Riddles("Paul's height is six feet, he's an assistant at a butcher's shop, and wears size 9 shoes. What does he weigh ?", new string[]
     {
