@@ -220,9 +220,10 @@ public class Game_Manager_WP : MonoBehaviour
         if (Input.GetMouseButtonDown(0))
         {
             initialTouchPos = Input.mousePosition;
-            // Resetting the end point here means a tap with no drag has zero distance and is never
-            // read as a swipe.
+            // Resetting the end point and the flags here means a tap with no drag has zero distance
+            // and is never read as a swipe, and a drag never acts on an earlier drag's direction.
             finalTouchPos = Input.mousePosition;
+            swipeOutLetter = swipeRight = swipeLeft = false;
 
         }
         else if (Input.GetMouseButton(0))
@@ -630,6 +631,7 @@ public class Game_Manager_WP : MonoBehaviour
     {
         audioManager.g_soundSource.Stop();
         decrementTimer = false;
+        skipButton.interactable = false;
         // Skipping advances and saves progress like a correct answer, but gives no score or bonus
         // hints.
         nextWordIndex++;

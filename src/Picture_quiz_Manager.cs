@@ -164,9 +164,11 @@ public class Picture_quiz_Manager : MonoBehaviour
                 PlayerPrefs.SetInt("picScore"+pictureIndex,1);
             pictureIndex++;
             PlayerPrefs.SetInt("pictureIndex",pictureIndex);
-            // Completion depends on the last picture's score, so solving picture 99 marks the mode
-            // complete even if earlier ones were skipped.
-            if(PlayerPrefs.GetInt("picScore99") == 1)
+            // The mode is completed once every picture has been solved.
+            int numSolved = 0;
+            for(int i=0;i<Pictures.instance.pic_Array.Length;i++)
+                numSolved += PlayerPrefs.GetInt("picScore"+i);
+            if(numSolved == Pictures.instance.pic_Array.Length)
                 PlayerPrefs.SetInt("pictureCompleted",1);
             // After the last picture the saved index wraps to 0 so the next session starts again
             // from the first picture.
@@ -268,6 +270,7 @@ public class Picture_quiz_Manager : MonoBehaviour
         isWordChecked = true;
         decrementTimer = false;
         b_deleteButton.interactable = false;
+        b_skip.interactable = false;
         pictureIndex++;
         PlayerPrefs.SetInt("pictureIndex",pictureIndex);
         if(pictureIndex >= Pictures.instance.pic_Array.Length)

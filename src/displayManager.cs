@@ -183,7 +183,13 @@ public class displayManager : MonoBehaviour
 
             wordIndex++;
             PlayerPrefs.SetInt("jumbleIndex", wordIndex);
-            if (PlayerPrefs.GetInt("jumbleScore99") == 1)
+            // The mode is completed once every word has been solved.
+            int numSolved = 0;
+            for (int i = 0; i < JumbledWords.instance.w_Array.Length; i++)
+            {
+                numSolved += PlayerPrefs.GetInt("jumbleScore" + i);
+            }
+            if (numSolved == JumbledWords.instance.w_Array.Length)
             {
                 PlayerPrefs.SetInt("jumbleCompleted", 1);
             }
@@ -302,7 +308,7 @@ public class displayManager : MonoBehaviour
         // Setting isWordChecked stops a late tap from scoring the skipped word.
         isWordChecked = true;
         decrementTimer = false;
-        b_deleteButton.interactable = false;
+        b_deleteButton.interactable = b_skip.interactable = false;
 
         wordIndex++;
         PlayerPrefs.SetInt("jumbleIndex", wordIndex);

@@ -227,7 +227,12 @@ public class riddleManager : MonoBehaviour {
                 nextRiddleIndex++;
                 PlayerPrefs.SetInt ("riddleIndex", nextRiddleIndex);
 
-                if (PlayerPrefs.GetInt ("riddleScore74") == 1) {
+                // The mode is completed once every riddle has been solved.
+                int numSolved = 0;
+                for (int i = 0; i < Riddle.instance.rArray.Length; i++) {
+                    numSolved += PlayerPrefs.GetInt ("riddleScore" + i);
+                }
+                if (numSolved == Riddle.instance.rArray.Length) {
                     PlayerPrefs.SetInt ("riddleCompleted", 1);
                 }
 
@@ -307,6 +312,7 @@ public class riddleManager : MonoBehaviour {
         // riddle loads.
         isAnswerCorrect = true;
         decrementTime = false;
+        b_skip.interactable = false;
 
         nextRiddleIndex++;
         PlayerPrefs.SetInt ("riddleIndex", nextRiddleIndex);

@@ -267,6 +267,7 @@ public class showQ_A : MonoBehaviour
         // Cuts off a tick or result sound still playing from the question being skipped.
         audioManager.g_soundSource.Stop();
         decrementTimer = false;
+        skipButton.interactable = false;
 
         for (int i = 0; i < 4; i++)
         {

@@ -47,26 +47,31 @@ public class JumbledWordsTests : GameTest
     }
 
     [Fact]
-    public void SkipMovesOnWithoutAScore()
+    public void SkipMovesOnOneWordWithoutAScore()
     {
-        Do("tap JumbledWords", "tap Skip", "wait 1");
+        Do("tap JumbledWords", "tap Skip", "tap Skip", "wait 1");
         Assert.Equal(Word(1).question, Label("Question"));
         Assert.Equal(1, PlayerPrefs.GetInt("jumbleIndex"));
         Assert.Equal(0, PlayerPrefs.GetInt("jumbleScore0"));
     }
 
     [Fact]
-    public void TheLastWordWrapsToTheFirstAndCompletesTheMode()
+    public void TheLastWordWrapsToTheFirstAndTheModeIsCompletedWhenEveryWordIsSolved()
     {
         PlayerPrefs.SetInt("jumbleIndex", 99);
         Do("tap JumbledWords");
         Spell(Word(99).word);
         Assert.Equal(0, PlayerPrefs.GetInt("jumbleIndex"));
-        Assert.Equal(1, PlayerPrefs.GetInt("jumbleCompleted"));
+        Assert.Equal(0, PlayerPrefs.GetInt("jumbleCompleted"));
         Do("wait 2");
         Assert.NotNull(Active("Home"));
         Do("tap Retry");
         Assert.Equal(Word(0).question, Label("Question"));
+
+        for (int i = 1; i < 99; i++)
+            PlayerPrefs.SetInt("jumbleScore" + i, 1);
+        Spell(Word(0).word);
+        Assert.Equal(1, PlayerPrefs.GetInt("jumbleCompleted"));
     }
 
     [Fact]

@@ -38,24 +38,29 @@ public class PictureQuizTests : GameTest
     }
 
     [Fact]
-    public void SkipMovesOnWithoutAScore()
+    public void SkipMovesOnOnePictureWithoutAScore()
     {
-        Do("tap PhotoQuiz", "tap Skip", "wait 1");
+        Do("tap PhotoQuiz", "tap Skip", "tap Skip", "wait 1");
         Assert.Equal("landscape1", Active("LandscapeFrame").GetComponent<Image>().sprite.name);
         Assert.Equal(1, PlayerPrefs.GetInt("pictureIndex"));
         Assert.Equal(0, PlayerPrefs.GetInt("picScore0"));
     }
 
     [Fact]
-    public void TheLastPictureWrapsToTheFirstAndCompletesTheMode()
+    public void TheLastPictureWrapsToTheFirstAndTheModeIsCompletedWhenEveryPictureIsSolved()
     {
         PlayerPrefs.SetInt("pictureIndex", 99);
         Do("tap PhotoQuiz");
         Spell(Answer(99));
         Assert.Equal(0, PlayerPrefs.GetInt("pictureIndex"));
-        Assert.Equal(1, PlayerPrefs.GetInt("pictureCompleted"));
+        Assert.Equal(0, PlayerPrefs.GetInt("pictureCompleted"));
         Do("wait 2", "tap Retry");
         Assert.Equal("landscape0", Active("LandscapeFrame").GetComponent<Image>().sprite.name);
+
+        for (int i = 1; i < 99; i++)
+            PlayerPrefs.SetInt("picScore" + i, 1);
+        Spell(Answer(0));
+        Assert.Equal(1, PlayerPrefs.GetInt("pictureCompleted"));
     }
 
     [Fact]

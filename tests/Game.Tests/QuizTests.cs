@@ -50,9 +50,18 @@ public class QuizTests : GameTest
     }
 
     [Fact]
-    public void SkipMovesOnWithoutAScore()
+    public void TheSeahorseIsAFish()
     {
-        Do("tap Quiz", "tap QuizCat1", "tap Skip");
+        Do("tap Quiz", "tap QuizCat1");
+        TapLabel("Answer", "Fish");
+        Assert.Equal(1, PlayerPrefs.GetInt("quizScore0"));
+        Assert.Equal(1, Lines("sound: correct"));
+    }
+
+    [Fact]
+    public void SkipMovesOnOneQuestionWithoutAScore()
+    {
+        Do("tap Quiz", "tap QuizCat1", "tap Skip", "tap Skip");
         Assert.Equal(1, PlayerPrefs.GetInt("quizQuestionIndex1"));
         Do("wait 1");
         Assert.Equal(Question(1).question, Label("Question"));

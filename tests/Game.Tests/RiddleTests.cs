@@ -75,15 +75,29 @@ public class RiddleTests : GameTest
     }
 
     [Fact]
-    public void TheLastRiddleWrapsToTheFirstAndCompletesTheMode()
+    public void TheLastRiddleWrapsToTheFirstAndTheModeIsCompletedWhenEveryRiddleIsSolved()
     {
         PlayerPrefs.SetInt("riddleIndex", 74);
         Do("tap Riddles");
         Answer(74);
         Assert.Equal(0, PlayerPrefs.GetInt("riddleIndex"));
-        Assert.Equal(1, PlayerPrefs.GetInt("riddleCompleted"));
+        Assert.Equal(0, PlayerPrefs.GetInt("riddleCompleted"));
         Do("wait 2", "tap Retry");
         Assert.Equal(Item(0).question, Label("Riddle"));
+
+        for (int i = 1; i < 74; i++)
+            PlayerPrefs.SetInt("riddleScore" + i, 1);
+        Answer(0);
+        Assert.Equal(1, PlayerPrefs.GetInt("riddleCompleted"));
+    }
+
+    [Fact]
+    public void TheRiddleOfHeadAndTailCanBeAnswered()
+    {
+        PlayerPrefs.SetInt("riddleIndex", 63);
+        Do("tap Riddles");
+        Answer(63);
+        Assert.Equal(1, PlayerPrefs.GetInt("riddleScore63"));
     }
 
     [Fact]

@@ -94,6 +94,21 @@ public class WordPillarTests : GameTest
     }
 
     [Fact]
+    public void TheAdManagersOfScenesLeftNoLongerHearTheRewardedVideo()
+    {
+        PlayerPrefs.SetInt("WPtutorial", 1);
+        PlayerPrefs.SetInt("hints", 0);
+        Do("tap Quiz", "tap QuizCat1", "tap Answer2", "wait 2", "tap Home");
+        Open(1);
+        SwipeWrong();
+        Do("tap Home");
+        Open(1);
+        Do("tap Hint", "tap Watch");
+        Assert.Equal(1, Lines("HandleRewardBasedVideoRewarded event received"));
+        Assert.Equal(3, PlayerPrefs.GetInt("hints"));
+    }
+
+    [Fact]
     public void RefusingTheAdLeavesNoHintsAndRunsTheTimerAgain()
     {
         PlayerPrefs.SetInt("WPtutorial", 1);
@@ -154,11 +169,27 @@ public class WordPillarTests : GameTest
     }
 
     [Fact]
+    public void WrongPillarsCountTowardTheAdsAndTheNinthShowsTheVideo()
+    {
+        PlayerPrefs.SetInt("WPtutorial", 1);
+        PlayerPrefs.SetInt("w_noOfTries", 5);
+        Open(1);
+        for (int tries = 6; tries <= 9; tries++)
+        {
+            SwipeWrong();
+            Do("tap Restart");
+        }
+        Assert.Equal(1, Lines("ad shown: interstitial ca-app-pub-0000000000000000/0000000003"));
+        Assert.Equal(1, Lines("ad shown: interstitial ca-app-pub-0000000000000000/0000000002"));
+        Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
+    }
+
+    [Fact]
     public void SkipMovesOnWithoutAScore()
     {
         PlayerPrefs.SetInt("WPtutorial", 1);
         Open(2);
-        Do("tap Skip");
+        Do("tap Skip", "tap Skip");
         Assert.Equal(16, PlayerPrefs.GetInt("wpWordIndex2"));
         Do("wait 1");
         Assert.NotNull(Active("Letter_160"));
@@ -234,6 +265,32 @@ public class WordPillarTests : GameTest
         Do("touch top 1");
         Assert.InRange(camera.position.y, -0.5f, 0.2f);
         Assert.Equal(Word_Array.instance.wordPillarArray[0].Length, Game.letterObjects.Count);
+    }
+
+    static void Drag(Vector3 from, Vector3 to)
+    {
+        Engine.SetPointer(from, true);
+        Engine.Frame();
+        Engine.SetPointer(to, true);
+        Engine.Frame();
+        Engine.SetPointer(to, false);
+        Engine.Frame();
+    }
+
+    [Fact]
+    public void AFlickBesideThePillarLeavesNoDirectionForTheNextDrag()
+    {
+        PlayerPrefs.SetInt("WPtutorial", 1);
+        Open(1);
+        Do("swipe Letter_00 right");
+        int count = Game.letterObjects.Count;
+
+        Drag(new Vector3(100, 960, 0), new Vector3(300, 960, 0));
+        // Straight down across the new top letter, to scroll.
+        float y = 960 + (Game.letterObjects[0].transform.position.y - Game.camTransform.position.y) * 1920 / 10f;
+        Drag(new Vector3(540, y + 20, 0), new Vector3(540, y - 20, 0));
+        Assert.Equal(count, Game.letterObjects.Count);
+        Assert.Equal(1, Lines("sound: swipe"));
     }
 
     [Fact]
