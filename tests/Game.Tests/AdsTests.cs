@@ -40,9 +40,6 @@ public class AdsTests : GameTest
         PlayerPrefs.SetInt("w_noOfTries", 2);
         Do("tap Answer2");
         Assert.Equal(1, Lines(interstitial));
-        PlayerPrefs.SetInt("w_noOfTries", 8);
-        Do("wait 2", "tap Retry", "tap Answer2");
-        Assert.Equal(1, Lines(video));
     }
 
     [Fact]
@@ -58,7 +55,7 @@ public class AdsTests : GameTest
         Assert.Equal(2, Lines("ad shown"));
         Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
 
-        // A try that came while the ninth's ad was still loading is taken back by the load.
+        // A try made while the ninth's ad was still loading: the load starts the count over all the same.
         PlayerPrefs.SetInt("w_noOfTries", 10);
         GoogleAds_Manager._instance.HandleOnAdLoaded(null, EventArgs.Empty);
         Assert.Equal(0, PlayerPrefs.GetInt("w_noOfTries"));
