@@ -14,9 +14,9 @@ public class Google_Ads_Wp : MonoBehaviour {
 	//Apps-----AdMob Publisher ID
 	const string appId_android = "ca-app-pub-0000000000000000~0000000000";
 	//Reward Video 
-	const string rewardBasedInterstitial_android = "ca-app-pub-0000000000000000/0000000001";
+	const string rewardedVideoId_android = "ca-app-pub-0000000000000000/0000000001";
 	//Interstitial Video
-	const string rewardBasedInterstitialVideoAd = "ca-app-pub-0000000000000000/0000000002";
+	const string interstitialVideoId_android = "ca-app-pub-0000000000000000/0000000002";
 	//Interstitial
 	const string InterstitialId_android ="ca-app-pub-0000000000000000/0000000003";
 
@@ -46,10 +46,8 @@ public class Google_Ads_Wp : MonoBehaviour {
 	{
 	
 		
-		string appId = appId_android;
-
 		//Initialize AdMob SDK
-		MobileAds.Initialize (appId);
+		MobileAds.Initialize (appId_android);
 
 		//Get singleton reward video
 		this.rewardBasedVideo = RewardBasedVideoAd.Instance;
@@ -115,22 +113,19 @@ public class Google_Ads_Wp : MonoBehaviour {
 
 	public void RequestRewardedVideo ()
 	{
-		string rewardedAdId = rewardBasedInterstitial_android;
-
 		AdRequest request = new AdRequest.Builder ().Build ();
-		rewardBasedVideo.LoadAd (request, rewardedAdId);
+		rewardBasedVideo.LoadAd (request, rewardedVideoId_android);
 	}
 
 	public void RequestInterstitial()
 	{
-		string adUnitId = InterstitialId_android;
 		// The old interstitial is destroyed before being replaced, so the native object and its
 		// handlers do not pile up across requests.
 		if (this.interstitialAd != null) {
 			this.interstitialAd.Destroy();
 		}
 		
-		this.interstitialAd = new InterstitialAd(adUnitId);
+		this.interstitialAd = new InterstitialAd(InterstitialId_android);
 		
 		// Add event handlers
 		this.interstitialAd.OnAdLoaded += this.HandleOnAdLoaded;
@@ -145,14 +140,13 @@ public class Google_Ads_Wp : MonoBehaviour {
 
 	public void RequestInterstitialVideo()
 	{
-		string adUnitId = rewardBasedInterstitialVideoAd;
 		if (this.interstitialVideoAd != null) {
 			this.interstitialVideoAd.Destroy();
 		}
 		
 		// Each request builds a new InterstitialAd; an instance cannot be loaded again after it
 		// has been shown.
-		this.interstitialVideoAd = new InterstitialAd(adUnitId);
+		this.interstitialVideoAd = new InterstitialAd(interstitialVideoId_android);
 		
 		// Add event handlers
 		this.interstitialVideoAd.OnAdLoaded += this.HandleOnAdLoaded;
