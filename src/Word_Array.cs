@@ -12,7 +12,7 @@ public class Word_Array : MonoBehaviour {
 	public string[] wordAnswerArray;
 	public string[] wordPillarArray;
 	public string[] hintsArray;
-	private string tempString = string.Empty;
+	private string longestHint = string.Empty;
 	public static Word_Array instance;
 
 
@@ -129,13 +129,13 @@ public class Word_Array : MonoBehaviour {
 
 	/// <summary>
 	/// Finds the longest hint. The &gt;= comparison means that on ties the last one wins; an empty
-	/// array leaves tempString empty.
+	/// array leaves longestHint empty.
 	/// </summary>
 	private void Start ()
 	{
 		for (int i = 0; i < hintsArray.Length; i++) {
-			if (hintsArray [i].Length >= tempString.Length) {
-				tempString = hintsArray [i];
+			if (hintsArray [i].Length >= longestHint.Length) {
+				longestHint = hintsArray [i];
 			}
 		}
 	}
