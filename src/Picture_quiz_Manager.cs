@@ -89,29 +89,29 @@ public class Picture_quiz_Manager : MonoBehaviour
         int randomNumber = 0;
         // Answers longer than 14 letters get no padding and would need more tiles than exist, so
         // every answer must stay at 14 letters or fewer.
-        string temp = Pictures.instance.pic_Array[pictureIndex].answer;
-        for(int i=temp.Length;i<14;i++)
+        string letters = Pictures.instance.pic_Array[pictureIndex].answer;
+        for(int i=letters.Length;i<14;i++)
         {
             // Pads with random letters up to 14 so decoy tiles hide the answer length; "KENYA"
             // gets 9 extras.
-            temp += alphabetArray[UnityEngine.Random.Range(0,26)];
+            letters += alphabetArray[UnityEngine.Random.Range(0,26)];
         }
-        char [] tempArray = temp.ToCharArray();
+        char [] letterArray = letters.ToCharArray();
         char tempChar = '\'';
         // Each position swaps with a random later one; the last position reuses the previous
         // randomNumber, so it swaps with a position already placed.
-        for(int i=0;i<temp.Length;i++)
+        for(int i=0;i<letters.Length;i++)
         {
-            tempChar = tempArray[i];
-            if (i < temp.Length - 1)
+            tempChar = letterArray[i];
+            if (i < letters.Length - 1)
             {
                 // Randomizer
-                randomNumber = UnityEngine.Random.Range(i + 1, temp.Length);
+                randomNumber = UnityEngine.Random.Range(i + 1, letters.Length);
             }
             // Swap
-            tempArray[i] = tempArray[randomNumber]; tempArray[randomNumber] = tempChar;
+            letterArray[i] = letterArray[randomNumber]; letterArray[randomNumber] = tempChar;
         }
-        jumbledWord = new string(tempArray);
+        jumbledWord = new string(letterArray);
     }
     public void f_instantiateJumbledWord()
     {
