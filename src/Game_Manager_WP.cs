@@ -147,8 +147,8 @@ public class Game_Manager_WP : MonoBehaviour
             // comparing names against letterObjects.
             letterObjects[i].name = "Letter_" + nextWordIndex.ToString()+i.ToString();
             letterObjects[i].transform.GetChild(0).GetComponent<TextMeshPro>().text = Word_Array.instance.wordPillarArray[nextWordIndex][i].ToString();
-            // The bound 4 is exclusive, so any of the four colorArray entries can be picked.
-            colorIndex = UnityEngine.Random.Range(0, 4);
+            // The upper bound is exclusive, so any of the colorArray entries can be picked.
+            colorIndex = UnityEngine.Random.Range(0, colorArray.Length);
             letterObjects[i].transform.GetChild(1).GetComponent<SpriteRenderer>().color
                 = colorArray[colorIndex];
             letterObjects[i].transform.GetChild(0).GetComponent<TextMeshPro>().color
@@ -431,7 +431,7 @@ public class Game_Manager_WP : MonoBehaviour
             letterObjects.Add(Instantiate(letterPrefab, new Vector3(0, 3.5f - yOffset, 0), Quaternion.identity));
             letterObjects[i].name = "Letter_" + nextWordIndex.ToString() + i.ToString();
             letterObjects[i].transform.GetChild(0).GetComponent<TextMeshPro>().text = Word_Array.instance.wordPillarArray[nextWordIndex][i].ToString();
-            colorIndex = UnityEngine.Random.Range(0, 4);
+            colorIndex = UnityEngine.Random.Range(0, colorArray.Length);
             letterObjects[i].transform.GetChild(1).GetComponent<SpriteRenderer>().color
                 = colorArray[colorIndex];
             letterObjects[i].transform.GetChild(0).GetComponent<TextMeshPro>().color

@@ -73,9 +73,9 @@ public class ManageAudio : MonoBehaviour
     {
         if (g_soundSource.enabled)
         {
-            // The int overload of Random.Range excludes the upper bound, giving 0, 1 or 2 to match
-            // the three swipe clips.
-            g_soundSource.clip = g_swipe[Random.Range(0, 3)];
+            // The int overload of Random.Range excludes the upper bound, so any of the swipe clips
+            // can be picked.
+            g_soundSource.clip = g_swipe[Random.Range(0, g_swipe.Length)];
             g_soundSource.Play();
         }
     }

@@ -94,7 +94,7 @@ public class Picture_quiz_Manager : MonoBehaviour
         {
             // Pads with random letters up to 14 so decoy tiles hide the answer length; "KENYA"
             // gets 9 extras.
-            letters += alphabetArray[UnityEngine.Random.Range(0,26)];
+            letters += alphabetArray[UnityEngine.Random.Range(0,alphabetArray.Length)];
         }
         char [] letterArray = letters.ToCharArray();
         char tempChar = '\'';
