@@ -96,12 +96,17 @@ public static class Player
         float x = Screen.width / 2f + (target.transform.position.x - camera.transform.position.x) / unit;
         float y = Screen.height / 2f + (target.transform.position.y - camera.transform.position.y) / unit;
         // A quick flick: holding the pointer in either half of the screen also scrolls the view.
-        var end = new Vector3(x + (right ? 100f : -100f), y, 0);
-        Engine.SetPointer(new Vector3(x, y, 0), true);
+        Drag(new Vector3(x, y, 0), new Vector3(x + (right ? 100f : -100f), y, 0));
+    }
+
+    /// <summary>Presses the pointer at one point, moves it to another and releases it there, a frame each.</summary>
+    public static void Drag(Vector3 from, Vector3 to)
+    {
+        Engine.SetPointer(from, true);
         Engine.Frame();
-        Engine.SetPointer(end, true);
+        Engine.SetPointer(to, true);
         Engine.Frame();
-        Engine.SetPointer(end, false);
+        Engine.SetPointer(to, false);
         Engine.Frame();
     }
 

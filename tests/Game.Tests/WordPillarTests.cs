@@ -267,16 +267,6 @@ public class WordPillarTests : GameTest
         Assert.Equal(Word_Array.instance.wordPillarArray[0].Length, Game.letterObjects.Count);
     }
 
-    static void Drag(Vector3 from, Vector3 to)
-    {
-        Engine.SetPointer(from, true);
-        Engine.Frame();
-        Engine.SetPointer(to, true);
-        Engine.Frame();
-        Engine.SetPointer(to, false);
-        Engine.Frame();
-    }
-
     [Fact]
     public void AFlickBesideThePillarLeavesNoDirectionForTheNextDrag()
     {
@@ -285,10 +275,10 @@ public class WordPillarTests : GameTest
         Do("swipe Letter_00 right");
         int count = Game.letterObjects.Count;
 
-        Drag(new Vector3(100, 960, 0), new Vector3(300, 960, 0));
+        Player.Drag(new Vector3(100, 960, 0), new Vector3(300, 960, 0));
         // Straight down across the new top letter, to scroll.
         float y = 960 + (Game.letterObjects[0].transform.position.y - Game.camTransform.position.y) * 1920 / 10f;
-        Drag(new Vector3(540, y + 20, 0), new Vector3(540, y - 20, 0));
+        Player.Drag(new Vector3(540, y + 20, 0), new Vector3(540, y - 20, 0));
         Assert.Equal(count, Game.letterObjects.Count);
         Assert.Equal(1, Lines("sound: swipe"));
     }
